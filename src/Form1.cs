@@ -594,15 +594,16 @@ namespace CarLicense
 
         private void 复制CToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // An empty selection returns without touching the clipboard, so its current contents
-            // stay.
-            if (richTextBox1.SelectedText.Equals(""))
+            // The menu serves richTextBox1, 2 and 3: copy from the box it was opened on. An empty
+            // selection there returns without touching the clipboard, so its current contents stay.
+            RichTextBox richTextBox = (RichTextBox)contextMenuStrip1.SourceControl;
+            if (richTextBox.SelectedText.Equals(""))
             {
                 return;
             }
             // The second argument true asks Windows to keep the text on the clipboard after this
             // process exits.
-            Clipboard.SetDataObject(richTextBox1.SelectedText, true);
+            Clipboard.SetDataObject(richTextBox.SelectedText, true);
         }
 
         /// <summary>

@@ -104,6 +104,27 @@ namespace CarLicense.Tests
         }
 
         [Fact]
+        public void CopyTakesTheSelectionOfTheBoxTheMenuWasOpenedOn()
+        {
+            using (Form1 form = Open())
+            {
+                RichTextBox box = Get<RichTextBox>(form, "richTextBox2");
+                ToolStripMenuItem copy = Get<ToolStripMenuItem>(form, "复制CToolStripMenuItem");
+                Get<ToolStripMenuItem>(form, "特殊车牌SToolStripMenuItem").PerformClick();
+                box.Select(4, 4);
+                // A right-click reaches the box as WM_CONTEXTMENU, which opens the menu on it.
+                Message message = Message.Create(box.Handle, 0x7B, box.Handle, IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", Private).Invoke(box, new object[] { message });
+                copy.PerformClick();
+                Assert.Equal("总参谋部", Clipboard.GetText());
+
+                box.Select(0, 0);
+                copy.PerformClick();
+                Assert.Equal("总参谋部", Clipboard.GetText());
+            }
+        }
+
+        [Fact]
         public void ImportWritesAnAddLineForEachPrefixLine()
         {
             string sFile = Path.GetTempFileName();
