@@ -653,16 +653,16 @@ namespace CarLicense
         protected void RenameNewFile(string sFileName)
         {
             string sNewFileName = sFileName + ".new";
-            bool IsOldFileExist = false;
-            bool IsNewFileExit = false;
-
-            IsNewFileExit = File.Exists(sNewFileName);
-            if (!IsNewFileExit) return;
-
-            IsOldFileExist = File.Exists(sFileName);
             string sApplicationPath = Application.StartupPath;
             string sOldFilePath = sApplicationPath + "\\" + sFileName;
             string sNewFilePath = sApplicationPath + "\\" + sNewFileName;
+            bool IsOldFileExist = false;
+            bool IsNewFileExit = false;
+
+            IsNewFileExit = File.Exists(sNewFilePath);
+            if (!IsNewFileExit) return;
+
+            IsOldFileExist = File.Exists(sOldFilePath);
             // With no old file, the new one is simply moved into place under the old name.
             if (!IsOldFileExist)
             {

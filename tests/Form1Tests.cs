@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -138,6 +139,37 @@ namespace CarLicense.Tests
                          File.ReadAllLines(sFile + "_bak", Encoding.Default));
             File.Delete(sFile);
             File.Delete(sFile + "_bak");
+        }
+
+        [Fact]
+        public void CloseAppliesAPendingUpdateAndStartsTheUpdater()
+        {
+            string sApplicationPath = Application.StartupPath;
+            string sUpdate = Path.Combine(sApplicationPath, "update.exe");
+            string sLog = Path.Combine(sApplicationPath, "update.log");
+            File.Copy(sUpdate, sUpdate + ".new", true);
+            File.Delete(sLog);
+            string sCurrent = Directory.GetCurrentDirectory();
+            string sOther = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(sOther);
+            Directory.SetCurrentDirectory(sOther);
+            try
+            {
+                Open().Close();
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(sCurrent);
+            }
+            Assert.True(File.Exists(sUpdate));
+            Assert.False(File.Exists(sUpdate + ".new"));
+            for (int i = 0; i < 50 && !File.Exists(sLog); i++)
+            {
+                Thread.Sleep(100);
+            }
+            Thread.Sleep(200);
+            Assert.Contains("电脑自动关机软件:AutoShutdown", File.ReadAllText(sLog));
+            Directory.Delete(sOther);
         }
     }
 }
