@@ -86,12 +86,14 @@ namespace CarLicense
         {
             // All lines are collected first, so nothing is written unless the whole input parses.
             List<StructCarLicense> ListStructCarLicense = new List<StructCarLicense>();
+            StreamReader sr = null;
+            FileStream WriteBak = null;
             try
             {
                 // Encoding.Default is the system ANSI code page. The same encoding is used for the
                 // output, so the Chinese text round-trips only on a machine with a matching code
                 // page.
-                StreamReader sr = new StreamReader(sFile, Encoding.Default);
+                sr = new StreamReader(sFile, Encoding.Default);
                 String line;
                 while ((line = sr.ReadLine()) != null)
                 {
@@ -116,7 +118,7 @@ namespace CarLicense
                 // "plates.txt_bak".
                 sFile += "_bak";
                 // FileMode.Create overwrites an existing _bak file.
-                FileStream WriteBak = new FileStream(sFile, FileMode.Create, FileAccess.ReadWrite); 
+                WriteBak = new FileStream(sFile, FileMode.Create, FileAccess.ReadWrite); 
                 StreamWriter WriteStreamBak = new StreamWriter(WriteBak, Encoding.Default);
                 foreach (StructCarLicense Temp in ListStructCarLicense)
                 {
@@ -131,6 +133,12 @@ namespace CarLicense
             catch (Exception exp)
             {
                 MessageBox.Show(exp.Message);
+            }
+            finally
+            {
+                // Closes the files on the error path too; a second Close does nothing.
+                if (sr != null) sr.Close();
+                if (WriteBak != null) WriteBak.Close();
             }
         }
 
@@ -615,21 +623,31 @@ namespace CarLicense
         }
 
         /// <summary>
-        /// Starts update.exe from the application folder if it exists. Launch failures are ignored
-        /// so that closing the form is never blocked.
+        /// Starts update.exe from the application folder if it exists. Rename and launch failures
+        /// are ignored so that closing the form is never blocked.
         /// </summary>
         protected void StartUpdate()
         {
             string sApplicationPath = Application.StartupPath;
             String sUpdatePath = sApplicationPath + "\\\\update.exe";
             // This must run before the existence check, so a pending update.exe.new has already
-            // replaced update.exe, or been moved into place, when the check happens.
-            RenameNewFile("update.exe");
+            // replaced update.exe, or been moved into place, when the check happens. If the files
+            // are locked, the rename fails and the update waits for a later close.
+            try
+            {
+                RenameNewFile("update.exe");
+            }
+            catch (IOException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
             if (!File.Exists(sUpdatePath)) return;
 
             ProcessStartInfo myProcess = new ProcessStartInfo();
             myProcess.FileName = sUpdatePath;
-            myProcess.Arguments = "电脑自动关机软件:AutoShutdown";
+            myProcess.Arguments = "车牌查询软件:CarLicense";
             // The updater starts minimized with the application folder as its working directory.
             // This process does not wait for it.
             myProcess.WindowStyle = ProcessWindowStyle.Minimized;

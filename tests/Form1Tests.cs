@@ -168,7 +168,7 @@ namespace CarLicense.Tests
                 Thread.Sleep(100);
             }
             Thread.Sleep(200);
-            Assert.Contains("电脑自动关机软件:AutoShutdown", File.ReadAllText(sLog));
+            Assert.Contains("车牌查询软件:CarLicense", File.ReadAllText(sLog));
             Directory.Delete(sOther);
         }
     }
