@@ -675,10 +675,10 @@ namespace CarLicense
             string sOldFilePath = sApplicationPath + "\\" + sFileName;
             string sNewFilePath = sApplicationPath + "\\" + sNewFileName;
             bool IsOldFileExist = false;
-            bool IsNewFileExit = false;
+            bool IsNewFileExist = false;
 
-            IsNewFileExit = File.Exists(sNewFilePath);
-            if (!IsNewFileExit) return;
+            IsNewFileExist = File.Exists(sNewFilePath);
+            if (!IsNewFileExist) return;
 
             IsOldFileExist = File.Exists(sOldFilePath);
             // With no old file, the new one is simply moved into place under the old name.
